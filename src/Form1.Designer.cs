@@ -782,5 +782,70 @@ namespace RaldaZo
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.MenuStrip mainMenu;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveAsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exportToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem checkForUpdatesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportProblemToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripProgressBar StatuspProgress;
+        private System.Windows.Forms.ToolStripStatusLabel lblInformation;
+        private System.Windows.Forms.SplitContainer mainContainer;
+        private System.Windows.Forms.SplitContainer leftPanelContainer;
+        private System.Windows.Forms.Panel _containerFolder;
+        private System.Windows.Forms.TreeView _tvFolder;
+        private System.Windows.Forms.ImageList ollFolder;
+        private System.Windows.Forms.Panel _containerLeftHeader;
+        private System.Windows.Forms.Label _lblLeftHeader;
+        private OutlookStyleControls.OutlookBar leftPanel;
+        private System.Windows.Forms.SplitContainer rightVerticalContainer;
+        private Paravit.FastObjectListView _lvMailItems;
+        private Paravit.OLVColumn _olvColumn2;
+        private Paravit.OLVColumn _olvColumn3;
+        private Paravit.OLVColumn _olvColumn5;
+        private Paravit.OLVColumn _colFrom;
+        private Paravit.OLVColumn _colSubject;
+        private Paravit.OLVColumn _colSent;
+        private System.Windows.Forms.ImageList _oflvMailItemIconsList;
+        private System.Windows.Forms.Panel _containerExportOptions;
+        private System.Windows.Forms.Label _lblExportSelectiveMessages;
+        private System.Windows.Forms.Label _lblExportBody;
+        private System.Windows.Forms.Label _lblExportSubject;
+        private System.Windows.Forms.Label _lblExportFrom;
+        private System.Windows.Forms.Label _lblExportMailExchangeFormat;
+        private System.Windows.Forms.Label _lblExportMailExchangeType;
+        private System.Windows.Forms.Label _lblExportToStoreFormat;
+        private System.Windows.Forms.Label _lblExportMessageName;
+        private System.Windows.Forms.Label _lblExportMailDateRange;
+        private System.Windows.Forms.Label _lblExportFromDate;
+        private System.Windows.Forms.Panel _containerMiddleSeperator;
+        private System.Windows.Forms.Panel _containerUpperSeperator;
+        private System.Windows.Forms.ListView _lstExportOptionToStore;
+        private System.Windows.Forms.WebBrowser _containerBrowser;
+        private System.Windows.Forms.PictureBox _picLogo;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton _toolButtonOpenFile;
+        private System.Windows.Forms.ToolStripSeparator _toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton _toolButtonExport;
+        private System.Windows.Forms.ToolStripSeparator _toolStripSeparator2;
+        private System.Windows.Forms.ToolStripButton _toolButtonSave;
+        private System.Windows.Forms.ToolStripSeparator _toolStripSeparator3;
+        private System.Windows.Forms.ToolStripButton _toolButtonHelp;
+        private System.Windows.Forms.ToolStripSeparator _toolStripSeparator4;
+        private System.Windows.Forms.ToolStripButton _toolButtonExit;
     }
 }
