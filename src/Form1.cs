@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using OutlookStyleControls;
 using Pst;
@@ -117,9 +119,23 @@ namespace RaldaZo
         }
 
         private void exportToolStripMenuItem_Click(object sender, EventArgs e) {
+            this.Close();
         }
 
         private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e) {
+            this.CheckForUpdates(ConfigurationManager.AppSettings["UpdateUrl"]);
+        }
+
+        internal void CheckForUpdates(string address) {
+            Version current = typeof(Form1).Assembly.GetName().Version;
+            try {
+                using (WebClient client = new WebClient()) {
+                    Version newest = new Version(client.DownloadString(address).Trim());
+                    this.lblInformation.Text = newest > current ? "Version " + newest + " is available; this is " + current + "." : "This is the newest version (" + current + ").";
+                }
+            } catch (Exception ex) {
+                this.lblInformation.Text = "The update check failed: " + ex.Message;
+            }
         }
 
         private void reportProblemToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -147,6 +163,7 @@ namespace RaldaZo
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e) {
+            MessageBox.Show(this, this.Text + "\nVersion " + typeof(Form1).Assembly.GetName().Version, this.Text);
         }
 
         private void _tvFolder_AfterCheck(object sender, TreeViewEventArgs e) {
