@@ -46,6 +46,7 @@ namespace RaldaZo
                 return;
             }
             this._tvFolder.Nodes.Clear();
+            this._lvMailItems.SetObjects(new MailRow[0]);
             TreeNode top = this._tvFolder.Nodes.Add(Path.GetFileName(path));
             top.Tag = file.RootFolder;
             int messages = this.AddFolders(top, file.RootFolder);
@@ -199,7 +200,7 @@ namespace RaldaZo
             foreach (PstAttachment attachment in message.Attachments) {
                 this._lstExportOptionToStore.Items.Add(attachment.FileName);
             }
-            this._containerBrowser.DocumentText = message.Body ?? "";
+            this._containerBrowser.DocumentText = WebUtility.HtmlEncode(message.Body ?? "");
         }
 
         private void _toolButtonOpenFile_Click(object sender, EventArgs e) {

@@ -157,6 +157,10 @@ namespace RaldaZo.Tests
             this.Tree.SelectedNode = this.Node("Inbox");
             this.form.SaveMessages(pst);
             Assert.StartsWith("Nothing to save", this.Information);
+            this.List.Items[0].Checked = true;
+            this.form.OpenMailbox(this.mailbox);
+            this.form.SaveMessages(pst);
+            Assert.StartsWith("Nothing to save", this.Information);
             this.Tree.Nodes[0].Checked = false;
             this.form.ExportChecked(pst);
             Assert.StartsWith("Nothing to export", this.Information);
