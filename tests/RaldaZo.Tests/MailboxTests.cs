@@ -3,8 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using BrightIdeasSoftware;
 using OutlookStyleControls;
-using Paravit;
 using Pst;
 using Xunit;
 
