@@ -82,7 +82,7 @@ namespace RaldaZo
             }
         }
 
-        private void saveAsToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void exportToolStripMenuItem_Click(object sender, EventArgs e) {
             string path = AskPstPath(this);
             if (path != null) {
                 this.ExportChecked(path);
@@ -119,7 +119,7 @@ namespace RaldaZo
             this.lblInformation.Text = string.Format("Exported {0} messages in {1} folders to {2}", this.StatuspProgress.Maximum, nodes.Count(node => node.Parent != null), path);
         }
 
-        private void exportToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e) {
             this.Close();
         }
 
@@ -139,7 +139,7 @@ namespace RaldaZo
             }
         }
 
-        private void reportProblemToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void saveAsToolStripMenuItem_Click(object sender, EventArgs e) {
             string path = AskPstPath(this);
             if (path != null) {
                 this.SaveMessages(path);
@@ -208,11 +208,11 @@ namespace RaldaZo
         }
 
         private void _toolButtonExport_Click(object sender, EventArgs e) {
-            saveAsToolStripMenuItem_Click(sender, e);
+            exportToolStripMenuItem_Click(sender, e);
         }
 
         private void _toolButtonSave_Click(object sender, EventArgs e) {
-            reportProblemToolStripMenuItem_Click(sender, e);
+            saveAsToolStripMenuItem_Click(sender, e);
         }
 
         private void _toolButtonHelp_Click(object sender, EventArgs e) {
@@ -220,7 +220,7 @@ namespace RaldaZo
         }
 
         private void _toolButtonExit_Click(object sender, EventArgs e) {
-            exportToolStripMenuItem_Click(sender, e);
+            exitToolStripMenuItem_Click(sender, e);
         }
     }
 }

@@ -49,7 +49,7 @@ namespace RaldaZo.Tests
         [Fact]
         public void ExitClosesTheWindow() {
             Form1 form = Window.Start();
-            form.Get<ToolStripMenuItem>("exportToolStripMenuItem").PerformClick();
+            form.Get<ToolStripMenuItem>("exitToolStripMenuItem").PerformClick();
             Assert.True(form.IsDisposed);
         }
     }
