@@ -34,9 +34,9 @@ namespace RaldaZo
             this.leftPanel = new OutlookStyleControls.OutlookBar();
             this.rightVerticalContainer = new System.Windows.Forms.SplitContainer();
             this._lvMailItems = new BrightIdeasSoftware.FastObjectListView();
-            this._olvColumn2 = new BrightIdeasSoftware.OLVColumn();
-            this._olvColumn3 = new BrightIdeasSoftware.OLVColumn();
-            this._olvColumn5 = new BrightIdeasSoftware.OLVColumn();
+            this._colSno = new BrightIdeasSoftware.OLVColumn();
+            this._colAttachment = new BrightIdeasSoftware.OLVColumn();
+            this._colPriority = new BrightIdeasSoftware.OLVColumn();
             this._colFrom = new BrightIdeasSoftware.OLVColumn();
             this._colSubject = new BrightIdeasSoftware.OLVColumn();
             this._colSent = new BrightIdeasSoftware.OLVColumn();
@@ -368,9 +368,9 @@ namespace RaldaZo
             // 
             // _lvMailItems
             // 
-            this._lvMailItems.AllColumns.Add(this._olvColumn2);
-            this._lvMailItems.AllColumns.Add(this._olvColumn3);
-            this._lvMailItems.AllColumns.Add(this._olvColumn5);
+            this._lvMailItems.AllColumns.Add(this._colSno);
+            this._lvMailItems.AllColumns.Add(this._colAttachment);
+            this._lvMailItems.AllColumns.Add(this._colPriority);
             this._lvMailItems.AllColumns.Add(this._colFrom);
             this._lvMailItems.AllColumns.Add(this._colSubject);
             this._lvMailItems.AllColumns.Add(this._colSent);
@@ -379,9 +379,9 @@ namespace RaldaZo
             this._lvMailItems.CellEditUseWholeCell = false;
             this._lvMailItems.CheckBoxes = true;
             this._lvMailItems.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this._olvColumn2,
-            this._olvColumn3,
-            this._olvColumn5,
+            this._colSno,
+            this._colAttachment,
+            this._colPriority,
             this._colFrom,
             this._colSubject,
             this._colSent});
@@ -410,36 +410,36 @@ namespace RaldaZo
             this._lvMailItems.VirtualMode = true;
             this._lvMailItems.SelectedIndexChanged += new System.EventHandler(this._lvMailItems_SelectedIndexChanged);
             // 
-            // _olvColumn2
+            // _colSno
             // 
-            this._olvColumn2.AspectName = "Sno";
-            this._olvColumn2.ButtonMaxWidth = 222;
-            this._olvColumn2.Groupable = false;
-            this._olvColumn2.HeaderCheckBox = true;
-            this._olvColumn2.HeaderForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-            this._olvColumn2.Text = "Sno";
-            this._olvColumn2.Width = 50;
+            this._colSno.AspectName = "Sno";
+            this._colSno.ButtonMaxWidth = 222;
+            this._colSno.Groupable = false;
+            this._colSno.HeaderCheckBox = true;
+            this._colSno.HeaderForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+            this._colSno.Text = "Sno";
+            this._colSno.Width = 50;
             // 
-            // _olvColumn3
+            // _colAttachment
             // 
-            this._olvColumn3.AspectName = "";
-            this._olvColumn3.ButtonMaxWidth = 333;
-            this._olvColumn3.HeaderImageKey = "paperClip";
-            this._olvColumn3.ImageAspectName = "";
-            this._olvColumn3.Text = "";
-            this._olvColumn3.ToolTipText = "paperClip";
-            this._olvColumn3.Width = 49;
+            this._colAttachment.AspectName = "";
+            this._colAttachment.ButtonMaxWidth = 333;
+            this._colAttachment.HeaderImageKey = "paperClip";
+            this._colAttachment.ImageAspectName = "";
+            this._colAttachment.Text = "";
+            this._colAttachment.ToolTipText = "paperClip";
+            this._colAttachment.Width = 49;
             // 
-            // _olvColumn5
+            // _colPriority
             // 
-            this._olvColumn5.AspectName = "";
-            this._olvColumn5.Groupable = false;
-            this._olvColumn5.HeaderImageKey = "priority";
-            this._olvColumn5.ImageAspectName = "";
-            this._olvColumn5.Sortable = false;
-            this._olvColumn5.Text = "";
-            this._olvColumn5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this._olvColumn5.Width = 42;
+            this._colPriority.AspectName = "";
+            this._colPriority.Groupable = false;
+            this._colPriority.HeaderImageKey = "priority";
+            this._colPriority.ImageAspectName = "";
+            this._colPriority.Sortable = false;
+            this._colPriority.Text = "";
+            this._colPriority.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this._colPriority.Width = 42;
             // 
             // _colFrom
             // 
@@ -814,9 +814,9 @@ namespace RaldaZo
         private OutlookStyleControls.OutlookBar leftPanel;
         private System.Windows.Forms.SplitContainer rightVerticalContainer;
         private BrightIdeasSoftware.FastObjectListView _lvMailItems;
-        private BrightIdeasSoftware.OLVColumn _olvColumn2;
-        private BrightIdeasSoftware.OLVColumn _olvColumn3;
-        private BrightIdeasSoftware.OLVColumn _olvColumn5;
+        private BrightIdeasSoftware.OLVColumn _colSno;
+        private BrightIdeasSoftware.OLVColumn _colAttachment;
+        private BrightIdeasSoftware.OLVColumn _colPriority;
         private BrightIdeasSoftware.OLVColumn _colFrom;
         private BrightIdeasSoftware.OLVColumn _colSubject;
         private BrightIdeasSoftware.OLVColumn _colSent;
