@@ -22,13 +22,13 @@ namespace RaldaZo
             this.saveAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.StatuspProgress = new System.Windows.Forms.ToolStripProgressBar();
+            this.StatusProgress = new System.Windows.Forms.ToolStripProgressBar();
             this.lblInformation = new System.Windows.Forms.ToolStripStatusLabel();
             this.mainContainer = new System.Windows.Forms.SplitContainer();
             this.leftPanelContainer = new System.Windows.Forms.SplitContainer();
             this._containerFolder = new System.Windows.Forms.Panel();
             this._tvFolder = new System.Windows.Forms.TreeView();
-            this.ollFolder = new System.Windows.Forms.ImageList(this.components);
+            this.folderIconsList = new System.Windows.Forms.ImageList(this.components);
             this._containerLeftHeader = new System.Windows.Forms.Panel();
             this._lblLeftHeader = new System.Windows.Forms.Label();
             this.leftPanel = new OutlookStyleControls.OutlookBar();
@@ -163,7 +163,7 @@ namespace RaldaZo
             // statusStrip1
             // 
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.StatuspProgress,
+            this.StatusProgress,
             this.lblInformation});
             this.statusStrip1.Location = new System.Drawing.Point(0, 531);
             this.statusStrip1.Name = "statusStrip1";
@@ -171,10 +171,10 @@ namespace RaldaZo
             this.statusStrip1.TabIndex = 1;
             this.statusStrip1.Text = "statusStrip1";
             // 
-            // StatuspProgress
+            // StatusProgress
             // 
-            this.StatuspProgress.Name = "StatuspProgress";
-            this.StatuspProgress.Size = new System.Drawing.Size(300, 16);
+            this.StatusProgress.Name = "StatusProgress";
+            this.StatusProgress.Size = new System.Drawing.Size(300, 16);
             // 
             // lblInformation
             // 
@@ -243,7 +243,7 @@ namespace RaldaZo
             this._tvFolder.FullRowSelect = true;
             this._tvFolder.HideSelection = false;
             this._tvFolder.ImageIndex = 0;
-            this._tvFolder.ImageList = this.ollFolder;
+            this._tvFolder.ImageList = this.folderIconsList;
             this._tvFolder.Location = new System.Drawing.Point(0, 0);
             this._tvFolder.Name = "_tvFolder";
             this._tvFolder.SelectedImageIndex = 0;
@@ -252,21 +252,21 @@ namespace RaldaZo
             this._tvFolder.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(this._tvFolder_AfterCheck);
             this._tvFolder.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this._tvFolder_AfterSelect);
             // 
-            // ollFolder
+            // folderIconsList
             // 
-            this.ollFolder.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ollFolder.ImageStream")));
-            this.ollFolder.TransparentColor = System.Drawing.Color.Transparent;
-            this.ollFolder.Images.SetKeyName(0, "folder.gif");
-            this.ollFolder.Images.SetKeyName(1, "inbox16.png");
-            this.ollFolder.Images.SetKeyName(2, "outlook-drafts-icon.png");
-            this.ollFolder.Images.SetKeyName(3, "outbox.gif");
-            this.ollFolder.Images.SetKeyName(4, "sent.gif");
-            this.ollFolder.Images.SetKeyName(5, "Deleted_16x16.png");
-            this.ollFolder.Images.SetKeyName(6, "salesfolder.ico");
-            this.ollFolder.Images.SetKeyName(7, "qsearchfolder.gif");
-            this.ollFolder.Images.SetKeyName(8, "Log.gif");
-            this.ollFolder.Images.SetKeyName(9, "junkemail.gif");
-            this.ollFolder.Images.SetKeyName(10, "inbox.gif");
+            this.folderIconsList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("folderIconsList.ImageStream")));
+            this.folderIconsList.TransparentColor = System.Drawing.Color.Transparent;
+            this.folderIconsList.Images.SetKeyName(0, "folder.gif");
+            this.folderIconsList.Images.SetKeyName(1, "inbox16.png");
+            this.folderIconsList.Images.SetKeyName(2, "outlook-drafts-icon.png");
+            this.folderIconsList.Images.SetKeyName(3, "outbox.gif");
+            this.folderIconsList.Images.SetKeyName(4, "sent.gif");
+            this.folderIconsList.Images.SetKeyName(5, "Deleted_16x16.png");
+            this.folderIconsList.Images.SetKeyName(6, "salesfolder.ico");
+            this.folderIconsList.Images.SetKeyName(7, "qsearchfolder.gif");
+            this.folderIconsList.Images.SetKeyName(8, "Log.gif");
+            this.folderIconsList.Images.SetKeyName(9, "junkemail.gif");
+            this.folderIconsList.Images.SetKeyName(10, "inbox.gif");
             // 
             // _containerLeftHeader
             // 
@@ -802,13 +802,13 @@ namespace RaldaZo
         private System.Windows.Forms.ToolStripMenuItem saveAsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip1;
-        private System.Windows.Forms.ToolStripProgressBar StatuspProgress;
+        private System.Windows.Forms.ToolStripProgressBar StatusProgress;
         private System.Windows.Forms.ToolStripStatusLabel lblInformation;
         private System.Windows.Forms.SplitContainer mainContainer;
         private System.Windows.Forms.SplitContainer leftPanelContainer;
         private System.Windows.Forms.Panel _containerFolder;
         private System.Windows.Forms.TreeView _tvFolder;
-        private System.Windows.Forms.ImageList ollFolder;
+        private System.Windows.Forms.ImageList folderIconsList;
         private System.Windows.Forms.Panel _containerLeftHeader;
         private System.Windows.Forms.Label _lblLeftHeader;
         private OutlookStyleControls.OutlookBar leftPanel;

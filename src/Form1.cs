@@ -97,8 +97,8 @@ namespace RaldaZo
             }
             PstFile pst = new PstFile();
             Dictionary<TreeNode, PstFolder> copies = new Dictionary<TreeNode, PstFolder>();
-            this.StatuspProgress.Value = 0;
-            this.StatuspProgress.Maximum = nodes.Sum(node => ((PstFolder)node.Tag).Messages.Count);
+            this.StatusProgress.Value = 0;
+            this.StatusProgress.Maximum = nodes.Sum(node => ((PstFolder)node.Tag).Messages.Count);
             foreach (TreeNode node in nodes) {
                 PstFolder folder = (PstFolder)node.Tag, copy = pst.RootFolder;
                 if (node.Parent != null) {
@@ -112,11 +112,11 @@ namespace RaldaZo
                 copies[node] = copy;
                 foreach (PstMessage message in folder.Messages) {
                     copy.Messages.Add(message);
-                    this.StatuspProgress.PerformStep();
+                    this.StatusProgress.PerformStep();
                 }
             }
             pst.Save(path);
-            this.lblInformation.Text = string.Format("Exported {0} messages in {1} folders to {2}", this.StatuspProgress.Maximum, nodes.Count(node => node.Parent != null), path);
+            this.lblInformation.Text = string.Format("Exported {0} messages in {1} folders to {2}", this.StatusProgress.Maximum, nodes.Count(node => node.Parent != null), path);
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e) {

@@ -126,7 +126,7 @@ namespace RaldaZo.Tests
             Assert.Equal(new[] { "Projects", "Sent Items" }, root.Folders.Select(f => f.Name));
             Assert.Equal("Plan", root.Folders[0].Messages.Single().Subject);
             Assert.Equal("Old plan", root.Folders[0].Folders.Single().Messages.Single().Subject);
-            Assert.Equal(2, this.form.Get<ToolStripProgressBar>("StatuspProgress").Value);
+            Assert.Equal(2, this.form.Get<ToolStripProgressBar>("StatusProgress").Value);
             Assert.Equal("Exported 2 messages in 3 folders to " + pst, this.Information);
         }
 
