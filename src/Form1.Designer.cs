@@ -42,19 +42,19 @@ namespace RaldaZo
             this._colSent = new BrightIdeasSoftware.OLVColumn();
             this._oflvMailItemIconsList = new System.Windows.Forms.ImageList(this.components);
             this._containerExportOptions = new System.Windows.Forms.Panel();
-            this._lblExportSelectiveMessages = new System.Windows.Forms.Label();
+            this._lblExportTo = new System.Windows.Forms.Label();
             this._lblExportBody = new System.Windows.Forms.Label();
             this._lblExportSubject = new System.Windows.Forms.Label();
             this._lblExportFrom = new System.Windows.Forms.Label();
             this._lblExportMailExchangeFormat = new System.Windows.Forms.Label();
             this._lblExportMailExchangeType = new System.Windows.Forms.Label();
-            this._lblExportToStoreFormat = new System.Windows.Forms.Label();
-            this._lblExportMessageName = new System.Windows.Forms.Label();
-            this._lblExportMailDateRange = new System.Windows.Forms.Label();
-            this._lblExportFromDate = new System.Windows.Forms.Label();
+            this._lblExportToCaption = new System.Windows.Forms.Label();
+            this._lblExportBodyCaption = new System.Windows.Forms.Label();
+            this._lblExportSubjectCaption = new System.Windows.Forms.Label();
+            this._lblExportFromCaption = new System.Windows.Forms.Label();
             this._containerMiddleSeperator = new System.Windows.Forms.Panel();
             this._containerUpperSeperator = new System.Windows.Forms.Panel();
-            this._lstExportOptionToStore = new System.Windows.Forms.ListView();
+            this._lstExportAttachments = new System.Windows.Forms.ListView();
             this._containerBrowser = new System.Windows.Forms.WebBrowser();
             this._picLogo = new System.Windows.Forms.PictureBox();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
@@ -360,7 +360,7 @@ namespace RaldaZo
             this.rightVerticalContainer.Panel2.Controls.Add(this._containerExportOptions);
             this.rightVerticalContainer.Panel2.Controls.Add(this._containerUpperSeperator);
             this.rightVerticalContainer.Panel2.Controls.Add(this._containerMiddleSeperator);
-            this.rightVerticalContainer.Panel2.Controls.Add(this._lstExportOptionToStore);
+            this.rightVerticalContainer.Panel2.Controls.Add(this._lstExportAttachments);
             this.rightVerticalContainer.Panel2.Controls.Add(this._containerBrowser);
             this.rightVerticalContainer.Size = new System.Drawing.Size(760, 453);
             this.rightVerticalContainer.SplitterDistance = 139;
@@ -473,30 +473,30 @@ namespace RaldaZo
             | System.Windows.Forms.AnchorStyles.Right)));
             this._containerExportOptions.BackColor = System.Drawing.SystemColors.ButtonFace;
             this._containerExportOptions.BackgroundImage = global::RaldaZo.Properties.Resources.BG_Color;
-            this._containerExportOptions.Controls.Add(this._lblExportSelectiveMessages);
+            this._containerExportOptions.Controls.Add(this._lblExportTo);
             this._containerExportOptions.Controls.Add(this._lblExportBody);
             this._containerExportOptions.Controls.Add(this._lblExportSubject);
             this._containerExportOptions.Controls.Add(this._lblExportFrom);
             this._containerExportOptions.Controls.Add(this._lblExportMailExchangeFormat);
             this._containerExportOptions.Controls.Add(this._lblExportMailExchangeType);
-            this._containerExportOptions.Controls.Add(this._lblExportToStoreFormat);
-            this._containerExportOptions.Controls.Add(this._lblExportMessageName);
-            this._containerExportOptions.Controls.Add(this._lblExportMailDateRange);
-            this._containerExportOptions.Controls.Add(this._lblExportFromDate);
+            this._containerExportOptions.Controls.Add(this._lblExportToCaption);
+            this._containerExportOptions.Controls.Add(this._lblExportBodyCaption);
+            this._containerExportOptions.Controls.Add(this._lblExportSubjectCaption);
+            this._containerExportOptions.Controls.Add(this._lblExportFromCaption);
             this._containerExportOptions.Location = new System.Drawing.Point(-1, 0);
             this._containerExportOptions.Name = "_containerExportOptions";
             this._containerExportOptions.Size = new System.Drawing.Size(759, 72);
             this._containerExportOptions.TabIndex = 22;
             // 
-            // _lblExportSelectiveMessages
+            // _lblExportTo
             // 
-            this._lblExportSelectiveMessages.AutoSize = true;
-            this._lblExportSelectiveMessages.BackColor = System.Drawing.Color.Transparent;
-            this._lblExportSelectiveMessages.Location = new System.Drawing.Point(62, 59);
-            this._lblExportSelectiveMessages.Name = "_lblExportSelectiveMessages";
-            this._lblExportSelectiveMessages.Size = new System.Drawing.Size(46, 13);
-            this._lblExportSelectiveMessages.TabIndex = 9;
-            this._lblExportSelectiveMessages.Text = "label10";
+            this._lblExportTo.AutoSize = true;
+            this._lblExportTo.BackColor = System.Drawing.Color.Transparent;
+            this._lblExportTo.Location = new System.Drawing.Point(62, 59);
+            this._lblExportTo.Name = "_lblExportTo";
+            this._lblExportTo.Size = new System.Drawing.Size(46, 13);
+            this._lblExportTo.TabIndex = 9;
+            this._lblExportTo.Text = "label10";
             // 
             // _lblExportBody
             // 
@@ -550,45 +550,45 @@ namespace RaldaZo
             this._lblExportMailExchangeType.TabIndex = 4;
             this._lblExportMailExchangeType.Text = "Export:";
             // 
-            // _lblExportToStoreFormat
+            // _lblExportToCaption
             // 
-            this._lblExportToStoreFormat.AutoSize = true;
-            this._lblExportToStoreFormat.BackColor = System.Drawing.Color.Transparent;
-            this._lblExportToStoreFormat.Location = new System.Drawing.Point(4, 56);
-            this._lblExportToStoreFormat.Name = "_lblExportToStoreFormat";
-            this._lblExportToStoreFormat.Size = new System.Drawing.Size(29, 13);
-            this._lblExportToStoreFormat.TabIndex = 3;
-            this._lblExportToStoreFormat.Text = "To :";
+            this._lblExportToCaption.AutoSize = true;
+            this._lblExportToCaption.BackColor = System.Drawing.Color.Transparent;
+            this._lblExportToCaption.Location = new System.Drawing.Point(4, 56);
+            this._lblExportToCaption.Name = "_lblExportToCaption";
+            this._lblExportToCaption.Size = new System.Drawing.Size(29, 13);
+            this._lblExportToCaption.TabIndex = 3;
+            this._lblExportToCaption.Text = "To :";
             // 
-            // _lblExportMessageName
+            // _lblExportBodyCaption
             // 
-            this._lblExportMessageName.AutoSize = true;
-            this._lblExportMessageName.BackColor = System.Drawing.Color.Transparent;
-            this._lblExportMessageName.Location = new System.Drawing.Point(4, 38);
-            this._lblExportMessageName.Name = "_lblExportMessageName";
-            this._lblExportMessageName.Size = new System.Drawing.Size(29, 13);
-            this._lblExportMessageName.TabIndex = 2;
-            this._lblExportMessageName.Text = "Body";
+            this._lblExportBodyCaption.AutoSize = true;
+            this._lblExportBodyCaption.BackColor = System.Drawing.Color.Transparent;
+            this._lblExportBodyCaption.Location = new System.Drawing.Point(4, 38);
+            this._lblExportBodyCaption.Name = "_lblExportBodyCaption";
+            this._lblExportBodyCaption.Size = new System.Drawing.Size(29, 13);
+            this._lblExportBodyCaption.TabIndex = 2;
+            this._lblExportBodyCaption.Text = "Body";
             // 
-            // _lblExportMailDateRange
+            // _lblExportSubjectCaption
             // 
-            this._lblExportMailDateRange.AutoSize = true;
-            this._lblExportMailDateRange.BackColor = System.Drawing.Color.Transparent;
-            this._lblExportMailDateRange.Location = new System.Drawing.Point(4, 20);
-            this._lblExportMailDateRange.Name = "_lblExportMailDateRange";
-            this._lblExportMailDateRange.Size = new System.Drawing.Size(52, 13);
-            this._lblExportMailDateRange.TabIndex = 1;
-            this._lblExportMailDateRange.Text = "Subject:";
+            this._lblExportSubjectCaption.AutoSize = true;
+            this._lblExportSubjectCaption.BackColor = System.Drawing.Color.Transparent;
+            this._lblExportSubjectCaption.Location = new System.Drawing.Point(4, 20);
+            this._lblExportSubjectCaption.Name = "_lblExportSubjectCaption";
+            this._lblExportSubjectCaption.Size = new System.Drawing.Size(52, 13);
+            this._lblExportSubjectCaption.TabIndex = 1;
+            this._lblExportSubjectCaption.Text = "Subject:";
             // 
-            // _lblExportFromDate
+            // _lblExportFromCaption
             // 
-            this._lblExportFromDate.AutoSize = true;
-            this._lblExportFromDate.BackColor = System.Drawing.Color.Transparent;
-            this._lblExportFromDate.Location = new System.Drawing.Point(4, 4);
-            this._lblExportFromDate.Name = "_lblExportFromDate";
-            this._lblExportFromDate.Size = new System.Drawing.Size(39, 13);
-            this._lblExportFromDate.TabIndex = 0;
-            this._lblExportFromDate.Text = "From :";
+            this._lblExportFromCaption.AutoSize = true;
+            this._lblExportFromCaption.BackColor = System.Drawing.Color.Transparent;
+            this._lblExportFromCaption.Location = new System.Drawing.Point(4, 4);
+            this._lblExportFromCaption.Name = "_lblExportFromCaption";
+            this._lblExportFromCaption.Size = new System.Drawing.Size(39, 13);
+            this._lblExportFromCaption.TabIndex = 0;
+            this._lblExportFromCaption.Text = "From :";
             // 
             // _containerMiddleSeperator
             // 
@@ -610,20 +610,20 @@ namespace RaldaZo
             this._containerUpperSeperator.Size = new System.Drawing.Size(759, 1);
             this._containerUpperSeperator.TabIndex = 21;
             // 
-            // _lstExportOptionToStore
+            // _lstExportAttachments
             // 
-            this._lstExportOptionToStore.Alignment = System.Windows.Forms.ListViewAlignment.Left;
-            this._lstExportOptionToStore.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this._lstExportAttachments.Alignment = System.Windows.Forms.ListViewAlignment.Left;
+            this._lstExportAttachments.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this._lstExportOptionToStore.BackColor = System.Drawing.Color.Lavender;
-            this._lstExportOptionToStore.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this._lstExportOptionToStore.Location = new System.Drawing.Point(3, 75);
-            this._lstExportOptionToStore.Name = "_lstExportOptionToStore";
-            this._lstExportOptionToStore.Scrollable = false;
-            this._lstExportOptionToStore.Size = new System.Drawing.Size(759, 33);
-            this._lstExportOptionToStore.TabIndex = 19;
-            this._lstExportOptionToStore.UseCompatibleStateImageBehavior = false;
-            this._lstExportOptionToStore.View = System.Windows.Forms.View.Tile;
+            this._lstExportAttachments.BackColor = System.Drawing.Color.Lavender;
+            this._lstExportAttachments.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._lstExportAttachments.Location = new System.Drawing.Point(3, 75);
+            this._lstExportAttachments.Name = "_lstExportAttachments";
+            this._lstExportAttachments.Scrollable = false;
+            this._lstExportAttachments.Size = new System.Drawing.Size(759, 33);
+            this._lstExportAttachments.TabIndex = 19;
+            this._lstExportAttachments.UseCompatibleStateImageBehavior = false;
+            this._lstExportAttachments.View = System.Windows.Forms.View.Tile;
             // 
             // _containerBrowser
             // 
@@ -822,19 +822,19 @@ namespace RaldaZo
         private BrightIdeasSoftware.OLVColumn _colSent;
         private System.Windows.Forms.ImageList _oflvMailItemIconsList;
         private System.Windows.Forms.Panel _containerExportOptions;
-        private System.Windows.Forms.Label _lblExportSelectiveMessages;
+        private System.Windows.Forms.Label _lblExportTo;
         private System.Windows.Forms.Label _lblExportBody;
         private System.Windows.Forms.Label _lblExportSubject;
         private System.Windows.Forms.Label _lblExportFrom;
         private System.Windows.Forms.Label _lblExportMailExchangeFormat;
         private System.Windows.Forms.Label _lblExportMailExchangeType;
-        private System.Windows.Forms.Label _lblExportToStoreFormat;
-        private System.Windows.Forms.Label _lblExportMessageName;
-        private System.Windows.Forms.Label _lblExportMailDateRange;
-        private System.Windows.Forms.Label _lblExportFromDate;
+        private System.Windows.Forms.Label _lblExportToCaption;
+        private System.Windows.Forms.Label _lblExportBodyCaption;
+        private System.Windows.Forms.Label _lblExportSubjectCaption;
+        private System.Windows.Forms.Label _lblExportFromCaption;
         private System.Windows.Forms.Panel _containerMiddleSeperator;
         private System.Windows.Forms.Panel _containerUpperSeperator;
-        private System.Windows.Forms.ListView _lstExportOptionToStore;
+        private System.Windows.Forms.ListView _lstExportAttachments;
         private System.Windows.Forms.WebBrowser _containerBrowser;
         private System.Windows.Forms.PictureBox _picLogo;
         private System.Windows.Forms.ToolStrip toolStrip1;

@@ -195,10 +195,10 @@ namespace RaldaZo
             this._lblExportFrom.Text = message.From;
             this._lblExportSubject.Text = message.Subject;
             this._lblExportBody.Text = message.Body;
-            this._lblExportSelectiveMessages.Text = message.To;
-            this._lstExportOptionToStore.Items.Clear();
+            this._lblExportTo.Text = message.To;
+            this._lstExportAttachments.Items.Clear();
             foreach (PstAttachment attachment in message.Attachments) {
-                this._lstExportOptionToStore.Items.Add(attachment.FileName);
+                this._lstExportAttachments.Items.Add(attachment.FileName);
             }
             this._containerBrowser.DocumentText = WebUtility.HtmlEncode(message.Body ?? "");
         }

@@ -87,8 +87,8 @@ namespace RaldaZo.Tests
             this.form.OpenMailbox(this.mailbox);
             this.Select("Inbox", 0);
             Assert.Equal(new[] { "ann@example.com", "Report", "See the report.", "bob@example.com" },
-                new[] { "_lblExportFrom", "_lblExportSubject", "_lblExportBody", "_lblExportSelectiveMessages" }.Select(this.Label));
-            Assert.Equal("report.txt", this.form.Get<ListView>("_lstExportOptionToStore").Items.Cast<ListViewItem>().Single().Text);
+                new[] { "_lblExportFrom", "_lblExportSubject", "_lblExportBody", "_lblExportTo" }.Select(this.Label));
+            Assert.Equal("report.txt", this.form.Get<ListView>("_lstExportAttachments").Items.Cast<ListViewItem>().Single().Text);
         }
 
         [Fact]
