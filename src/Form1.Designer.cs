@@ -2,7 +2,6 @@ using OutlookStyleControls;
 namespace RaldaZo
 {
     public partial class Form1 : System.Windows.Forms.Form {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RaldaZo.Form1));
